@@ -62,7 +62,7 @@ namespace Com.Lorvinix.Digitallibrary
 		/// </summary>
 		internal LicenseManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public global::System.Collections.Generic.IList<string> ExpiringResourceIds {
+		public unsafe global::System.Collections.Generic.IList<string> ExpiringResourceIds {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvinix.digitallibrary']/class[@name='LicenseManager']/method[@name='getExpiringResourceIds' and count(parameter)=0]"
 			[Register ("getExpiringResourceIds", "()Ljava/util/List;", "")]
 			get {
@@ -73,7 +73,7 @@ namespace Com.Lorvinix.Digitallibrary
 			}
 		}
 
-		public static global::Com.Lorvinix.Digitallibrary.LicenseManager Instance {
+		public static unsafe global::Com.Lorvinix.Digitallibrary.LicenseManager Instance {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvinix.digitallibrary']/class[@name='LicenseManager']/method[@name='getInstance' and count(parameter)=0]"
 			[Register ("getInstance", "()Lcom/lorvinix/digitallibrary/LicenseManager;", "")]
 			get {
@@ -84,7 +84,7 @@ namespace Com.Lorvinix.Digitallibrary
 			}
 		}
 
-		public bool IsChristianHistoryUnlocked {
+		public unsafe bool IsChristianHistoryUnlocked {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvinix.digitallibrary']/class[@name='LicenseManager']/method[@name='isChristianHistoryUnlocked' and count(parameter)=0]"
 			[Register ("isChristianHistoryUnlocked", "()Z", "")]
 			get {
@@ -95,7 +95,7 @@ namespace Com.Lorvinix.Digitallibrary
 			}
 		}
 
-		public bool IsFactbookFeatureUnlocked {
+		public unsafe bool IsFactbookFeatureUnlocked {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvinix.digitallibrary']/class[@name='LicenseManager']/method[@name='isFactbookFeatureUnlocked' and count(parameter)=0]"
 			[Register ("isFactbookFeatureUnlocked", "()Z", "")]
 			get {
@@ -104,7 +104,7 @@ namespace Com.Lorvinix.Digitallibrary
 			}
 		}
 
-		public bool IsNotesInsertMediaUnlocked {
+		public unsafe bool IsNotesInsertMediaUnlocked {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvinix.digitallibrary']/class[@name='LicenseManager']/method[@name='isNotesInsertMediaUnlocked' and count(parameter)=0]"
 			[Register ("isNotesInsertMediaUnlocked", "()Z", "")]
 			get {
@@ -113,7 +113,7 @@ namespace Com.Lorvinix.Digitallibrary
 			}
 		}
 
-		public bool IsSermonFeatureUnlocked {
+		public unsafe bool IsSermonFeatureUnlocked {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvinix.digitallibrary']/class[@name='LicenseManager']/method[@name='isSermonFeatureUnlocked' and count(parameter)=0]"
 			[Register ("isSermonFeatureUnlocked", "()Z", "")]
 			get {
@@ -122,7 +122,7 @@ namespace Com.Lorvinix.Digitallibrary
 			}
 		}
 
-		public bool IsSermonSpeakingModeFeatureUnlocked {
+		public unsafe bool IsSermonSpeakingModeFeatureUnlocked {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvinix.digitallibrary']/class[@name='LicenseManager']/method[@name='isSermonSpeakingModeFeatureUnlocked' and count(parameter)=0]"
 			[Register ("isSermonSpeakingModeFeatureUnlocked", "()Z", "")]
 			get {
@@ -423,7 +423,7 @@ namespace Com.Lorvinix.Digitallibrary
 			get { return _members.ManagedPeerType; }
 		}
 
-		public override global::Com.Lorvinix.Digitallibrary.ResourceMilestoneIndex LocalMilestoneIndex {
+		public override unsafe global::Com.Lorvinix.Digitallibrary.ResourceMilestoneIndex LocalMilestoneIndex {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvinix.digitallibrary']/class[@name='LorvinixResource']/method[@name='getLocalMilestoneIndex' and count(parameter)=0]"
 			[Register ("getLocalMilestoneIndex", "()Lcom/lorvinix/digitallibrary/ResourceMilestoneIndex;", "GetGetLocalMilestoneIndexHandler")]
 			get {
@@ -434,7 +434,7 @@ namespace Com.Lorvinix.Digitallibrary
 			}
 		}
 
-		public override string ResourceId {
+		public override unsafe string ResourceId {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvinix.digitallibrary']/class[@name='LorvinixResource']/method[@name='getResourceId' and count(parameter)=0]"
 			[Register ("getResourceId", "()Ljava/lang/String;", "GetGetResourceIdHandler")]
 			get {
@@ -445,7 +445,7 @@ namespace Com.Lorvinix.Digitallibrary
 			}
 		}
 
-		public override string Version {
+		public override unsafe string Version {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvinix.digitallibrary']/class[@name='LorvinixResource']/method[@name='getVersion' and count(parameter)=0]"
 			[Register ("getVersion", "()Ljava/lang/String;", "GetGetVersionHandler")]
 			get {
@@ -516,7 +516,7 @@ namespace Com.Lorvinix.Digitallibrary
 
 		internal LorvinixResourceMilestoneIndex (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public override global::System.Collections.Generic.IList<string> DataTypeNames {
+		public override unsafe global::System.Collections.Generic.IList<string> DataTypeNames {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvinix.digitallibrary']/class[@name='LorvinixResourceMilestoneIndex']/method[@name='getDataTypeNames' and count(parameter)=0]"
 			[Register ("getDataTypeNames", "()Ljava/util/List;", "")]
 			get {

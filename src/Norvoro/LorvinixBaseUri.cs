@@ -710,7 +710,7 @@ namespace Com.Lorvinix.Norvoro
 		/// whatever instance Java returns at that moment. Code that reads many properties in a row
 		/// can hold the result in a local variable to avoid repeated JNI calls.
 		/// </summary>
-		public static LorvinixBaseUri BaseUri {
+		public static unsafe LorvinixBaseUri BaseUri {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvinix.norvoro']/class[@name='LorvinixBaseUri']/method[@name='getBaseUri' and count(parameter)=0]"
 			[Register ("getBaseUri", "()Lcom/lorvinix/norvoro/LorvinixBaseUri;", "")]
 			get {

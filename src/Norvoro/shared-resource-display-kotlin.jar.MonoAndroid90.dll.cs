@@ -5,7 +5,6 @@ using import_android__content__ComponentName = global::Android.Content.Component
 using import_android__content__Intent = global::Android.Content.Intent;
 using import_android__net__Uri = global::Android.Net.Uri;
 using import_android__os__Bundle = global::Android.OS.Bundle;
-using import_com__lorvinix__norvoro__Intents__KeyboardMode = global::Com.Lorvinix.Norvoro.Intents.KeyboardMode;
 using import_java__lang__Class = global::Java.Lang.Class;
 using import_java__lang__Object = global::Java.Lang.Object;
 using import_java__util__EnumSet = global::Java.Util.EnumSet;
