@@ -144,6 +144,14 @@ namespace java.util
 	}
 }
 
+namespace java.io
+{
+	public interface Closeable
+	{
+		void close ();
+	}
+}
+
 namespace java.net
 {
 	public sealed class URI

@@ -18,18 +18,19 @@ namespace JavaVm
 		/// <summary>A method of a managed type that the Java side reaches through its connector.</summary>
 		public sealed class ManagedMethod
 		{
-			internal ManagedMethod (string name, string signature, Type connectorType, string connectorName)
+			internal ManagedMethod (string name, string signature, string connector, Type declaringType)
 			{
 				Name = name;
 				Signature = signature;
-				ConnectorType = connectorType;
-				ConnectorName = connectorName;
+				Connector = connector;
+				DeclaringType = declaringType;
 			}
 
 			public string Name { get; }
 			public string Signature { get; }
-			public Type ConnectorType { get; }
-			public string ConnectorName { get; }
+			/// <summary>"GetXHandler", in the declaring type, or "GetXHandler:Type, Assembly" ('/' for a nested type).</summary>
+			public string Connector { get; }
+			public Type DeclaringType { get; }
 
 			Delegate callback;
 
@@ -37,8 +38,13 @@ namespace JavaVm
 			public Delegate Callback {
 				get {
 					if (callback == null) {
-						var handler = ConnectorType?.GetMethod (ConnectorName, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) ??
-							throw new java.lang.AbstractMethodError ($"{Name}{Signature}: no connector '{ConnectorName}' in {ConnectorType}");
+						if (Connector == null)
+							throw new java.lang.AbstractMethodError ($"abstract method \"{Name}{Signature}\"");
+						int colon = Connector.IndexOf (':');
+						var type = colon < 0 ? DeclaringType : Type.GetType (Connector.Substring (colon + 1).Trim ().Replace ('/', '+'), true);
+						var name = colon < 0 ? Connector : Connector.Substring (0, colon);
+						var handler = type.GetMethod (name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) ??
+							throw new MissingMethodException (type.FullName, name);
 						callback = (Delegate) handler.Invoke (null, null);
 					}
 					return callback;
@@ -46,14 +52,9 @@ namespace JavaVm
 			}
 		}
 
-		/// <summary>The managed method for a [Register] connector ("GetXHandler[:Type, Assembly]").</summary>
-		public static ManagedMethod Connect (RegisterAttribute register, Type declaringType)
-		{
-			var connector = register.Connector;
-			int colon = connector.IndexOf (':');
-			var type = colon < 0 ? declaringType : Type.GetType (connector.Substring (colon + 1).Trim ().Replace ('/', '+'), true);
-			return new ManagedMethod (register.Name, register.Signature, type, colon < 0 ? connector : connector.Substring (0, colon));
-		}
+		/// <summary>The managed method for a [Register] with a connector.</summary>
+		public static ManagedMethod Connect (RegisterAttribute register, Type declaringType) =>
+			new ManagedMethod (register.Name, register.Signature, register.Connector, declaringType);
 
 		static readonly ConcurrentDictionary<Type, Dictionary<string, ManagedMethod>> registrations = new ConcurrentDictionary<Type, Dictionary<string, ManagedMethod>> ();
 
@@ -266,8 +267,6 @@ namespace JavaVm
 			ManagedMethod method;
 			lock (forwarded)
 				method = forwarded [index];
-			if (method.ConnectorType == null)
-				throw new java.lang.AbstractMethodError ($"abstract method \"{method.Name}{method.Signature}\" in {Vm.ClassOf (self).JavaName}");
 			return CallManaged (self, method, args);
 		}
 

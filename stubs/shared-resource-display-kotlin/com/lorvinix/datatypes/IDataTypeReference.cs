@@ -1,0 +1,8 @@
+// Replaces com/lorvinix/datatypes/IDataTypeReference of the jar shared-resource-display-kotlin.jar.
+namespace com.lorvinix.datatypes
+{
+	public interface IDataTypeReference
+	{
+		string saveToString ();
+	}
+}

@@ -1,0 +1,7 @@
+// Replaces com/lorvinix/datatypes/ILemmaReference of the jar shared-resource-display-kotlin.jar.
+namespace com.lorvinix.datatypes
+{
+	public interface ILemmaReference : global::com.lorvinix.datatypes.IDataTypeReference
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Replaces com/lorvinix/norvoro/tracking/StartupTracker of the jar shared-resource-display-kotlin.jar.
+namespace com.lorvinix.norvoro.tracking
+{
+	public interface StartupTracker
+	{
+	}
+}
