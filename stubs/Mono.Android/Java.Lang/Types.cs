@@ -105,6 +105,25 @@ namespace Java.IO
 	[Register ("java/io/Closeable", "", "")]
 	public interface ICloseable : IJavaObject
 	{
+		[Register ("close", "()V", "GetCloseHandler:Java.IO.ICloseableInvoker, Mono.Android, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null")]
+		void Close ();
+	}
+
+	[Register ("java/io/Closeable", DoNotGenerateAcw = true)]
+	internal sealed class ICloseableInvoker : Java.Lang.Object, ICloseable
+	{
+		public ICloseableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		static Delegate cb_close;
+		static Delegate GetCloseHandler () => cb_close ??= JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Close);
+		static void n_Close (IntPtr jnienv, IntPtr native__this) => GetObject<ICloseable> (native__this, JniHandleOwnership.DoNotTransfer).Close ();
+
+		public void Close ()
+		{
+			IntPtr class_ref = JNIEnv.GetObjectClass (Handle);
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "close", "()V"));
+			JNIEnv.DeleteLocalRef (class_ref);
+		}
 	}
 }
 
