@@ -124,6 +124,8 @@ namespace JavaVm
 		public static object CallManaged (object self, ManagedMethod method, object [] args)
 		{
 			var callback = method.Callback;
+			if (Vm.PeerOf (self) == null)
+				throw new NotSupportedException ($"Unable to activate the disposed managed peer of a {Vm.ClassOf (self).JavaName}.");
 			var parameters = callback.GetType ().GetMethod ("Invoke").GetParameters ();
 			var types = JavaVm.Signature.ParameterTypes (method.Signature);
 			var locals = new List<IntPtr> ();
