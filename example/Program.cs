@@ -23,6 +23,9 @@ Console.WriteLine ($"Create({LorvinixServices.KeyUserManager}): user '{userName}
 var session = providers.GetProvider (LorvinixServices.KeySessionManager).Create (context);
 Console.WriteLine ($"Create({LorvinixServices.KeySessionManager}): {session} (the application Context: {session == context})");
 Console.WriteLine ($"Builder.NullFunction.Create: {LorvinixServicesProviders.Builder.NullFunction.Create (context)?.ToString () ?? "null"}");
+Console.WriteLine ($"Licence check: IsFeatureUnlocked(\"{userName}\"): {Com.Lorvinix.Digitallibrary.LicenseManager.Instance.IsFeatureUnlocked (userName)}, UpdateLicensesData: {LorvinixServices.LicenseManager.UpdateLicensesData ()}");
+providers.GetBuilder ().PutProvider (LorvinixServices.KeySettingsModel, new InlineServiceCreator (ctx => new ExampleSettingsModel (ctx, userName))).Build ();
+Console.WriteLine ($"GetSettingsModel: {LorvinixServices.GetSettingsModel (context).GetType ().Name}, StudyBibleResourceId: {LorvinixServices.GetSettingsModel (context).StudyBibleResourceId}");
 
 class ExampleUserManager : Java.Lang.Object, IUserManager
 {
@@ -32,4 +35,17 @@ class ExampleUserManager : Java.Lang.Object, IUserManager
 	}
 
 	public bool IsDemoUser { get; }
+}
+
+class ExampleSettingsModel : SettingsModel
+{
+	readonly string userName;
+
+	public ExampleSettingsModel (Android.Content.Context context, string userName) : base (context)
+	{
+		this.userName = userName;
+	}
+
+	// No product configuration is registered, so the library's own answer (the base call) is null.
+	public override string StudyBibleResourceId => base.StudyBibleResourceId ?? $"{userName}'s study Bible";
 }

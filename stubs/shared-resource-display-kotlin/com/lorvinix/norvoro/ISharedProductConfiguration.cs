@@ -3,5 +3,6 @@ namespace com.lorvinix.norvoro
 {
 	public interface ISharedProductConfiguration
 	{
+		string getStudyBibleResourceId ();
 	}
 }

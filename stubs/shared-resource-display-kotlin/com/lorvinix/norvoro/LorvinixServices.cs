@@ -15,6 +15,9 @@ namespace com.lorvinix.norvoro
 			object create (Context applicationContext);
 		}
 
+		public const string KEY_PRODUCT_CONFIGURATION = "Lorvinix.ProductConfiguration";
+		public const string KEY_SETTINGS_MODEL = "Lorvinix.SettingsModel";
+
 		static readonly object gate = new object ();
 		static LorvinixServicesProviders providers = new LorvinixServicesProviders (new Dictionary<string, ServiceCreator> ());
 		static readonly Dictionary<string, object> services = new Dictionary<string, object> ();
@@ -50,6 +53,26 @@ namespace com.lorvinix.norvoro
 					return services [key];
 			}
 			return service;
+		}
+
+		public static com.lorvinix.digitallibrary.LicenseManager getLicenseManager () => com.lorvinix.digitallibrary.LicenseManager.getInstance ();
+
+		/// <summary>
+		/// The SettingsModel that the app registered under KEY_SETTINGS_MODEL (created with this
+		/// context), else one built on this context; kept like any service, so later calls get it.
+		/// </summary>
+		public static SettingsModel getSettingsModel (Context applicationContext)
+		{
+			Intrinsics.checkNotNullParameter (applicationContext, "applicationContext");
+			var registered = getService (KEY_SETTINGS_MODEL, applicationContext);
+			if (registered != null)
+				return (SettingsModel) registered;
+			lock (gate) {
+				services.TryGetValue (KEY_SETTINGS_MODEL, out var built);
+				if (built == null)
+					services [KEY_SETTINGS_MODEL] = built = new SettingsModel (applicationContext);
+				return (SettingsModel) built;
+			}
 		}
 	}
 }
