@@ -23,6 +23,7 @@ Console.WriteLine ($"Create({LorvinixServices.KeyUserManager}): user '{userName}
 var session = providers.GetProvider (LorvinixServices.KeySessionManager).Create (context);
 Console.WriteLine ($"Create({LorvinixServices.KeySessionManager}): {session} (the application Context: {session == context})");
 Console.WriteLine ($"Builder.NullFunction.Create: {LorvinixServicesProviders.Builder.NullFunction.Create (context)?.ToString () ?? "null"}");
+Console.WriteLine ($"Resource link as URI: {Com.Lorvinix.Richtext.RichTextDataUtility.TryCreateLorvinixUri (new Com.Lorvinix.Digitallibrary.RichTextResourceLink { ResourceId = $"notes:{userName}", Position = "42" })}");
 
 class ExampleUserManager : Java.Lang.Object, IUserManager
 {
