@@ -26,6 +26,7 @@ Console.WriteLine ($"Builder.NullFunction.Create: {LorvinixServicesProviders.Bui
 Console.WriteLine ($"Licence check: IsFeatureUnlocked(\"{userName}\"): {Com.Lorvinix.Digitallibrary.LicenseManager.Instance.IsFeatureUnlocked (userName)}, UpdateLicensesData: {LorvinixServices.LicenseManager.UpdateLicensesData ()}");
 providers.GetBuilder ().PutProvider (LorvinixServices.KeySettingsModel, new InlineServiceCreator (ctx => new ExampleSettingsModel (ctx, userName))).Build ();
 Console.WriteLine ($"GetSettingsModel: {LorvinixServices.GetSettingsModel (context).GetType ().Name}, StudyBibleResourceId: {LorvinixServices.GetSettingsModel (context).StudyBibleResourceId}");
+Console.WriteLine ($"Resource link as URI: {Com.Lorvinix.Richtext.RichTextDataUtility.TryCreateLorvinixUri (new Com.Lorvinix.Digitallibrary.RichTextResourceLink { ResourceId = $"notes:{userName}", Position = "42" })}");
 
 class ExampleUserManager : Java.Lang.Object, IUserManager
 {
