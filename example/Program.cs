@@ -23,6 +23,7 @@ Console.WriteLine ($"Create({LorvinixServices.KeyUserManager}): user '{userName}
 var session = providers.GetProvider (LorvinixServices.KeySessionManager).Create (context);
 Console.WriteLine ($"Create({LorvinixServices.KeySessionManager}): {session} (the application Context: {session == context})");
 Console.WriteLine ($"Builder.NullFunction.Create: {LorvinixServicesProviders.Builder.NullFunction.Create (context)?.ToString () ?? "null"}");
+Console.WriteLine ($"Fields: {new Com.Lorvinix.Digitallibrary.ResourceFieldSet (Com.Lorvinix.Digitallibrary.ResourceField.Title).Union (Com.Lorvinix.Digitallibrary.ResourceField.Version)}; local download states: {Com.Lorvinix.Digitallibrary.DownloadState.LocalSet}");
 
 class ExampleUserManager : Java.Lang.Object, IUserManager
 {

@@ -109,6 +109,7 @@ namespace java.util
 
 		public static EnumSet of (params java.lang.Enum [] values) => new EnumSet (values);
 		public static EnumSet copyOf (IEnumerable<java.lang.Enum> values) => new EnumSet (values);
+		public override string ToString () => "[" + string.Join (", ", this) + "]";
 	}
 
 	public sealed class Locale

@@ -4,5 +4,7 @@ namespace com.lorvinix.datatypes
 	public interface IDataTypeReference
 	{
 		string saveToString ();
+		string getDataTypeName ();
+		int compareTo (IDataTypeReference other);
 	}
 }

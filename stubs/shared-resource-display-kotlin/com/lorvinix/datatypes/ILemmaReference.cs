@@ -3,5 +3,7 @@ namespace com.lorvinix.datatypes
 {
 	public interface ILemmaReference : global::com.lorvinix.datatypes.IDataTypeReference
 	{
+		string getText ();
+		string getLanguage ();
 	}
 }
