@@ -27,6 +27,7 @@ Console.WriteLine ($"Licence check: IsFeatureUnlocked(\"{userName}\"): {Com.Lorv
 providers.GetBuilder ().PutProvider (LorvinixServices.KeySettingsModel, new InlineServiceCreator (ctx => new ExampleSettingsModel (ctx, userName))).Build ();
 Console.WriteLine ($"GetSettingsModel: {LorvinixServices.GetSettingsModel (context).GetType ().Name}, StudyBibleResourceId: {LorvinixServices.GetSettingsModel (context).StudyBibleResourceId}");
 Console.WriteLine ($"Resource link as URI: {Com.Lorvinix.Richtext.RichTextDataUtility.TryCreateLorvinixUri (new Com.Lorvinix.Digitallibrary.RichTextResourceLink { ResourceId = $"notes:{userName}", Position = "42" })}");
+Console.WriteLine ($"Fields: {new Com.Lorvinix.Digitallibrary.ResourceFieldSet (Com.Lorvinix.Digitallibrary.ResourceField.Title).Union (Com.Lorvinix.Digitallibrary.ResourceField.Version)}; local download states: {Com.Lorvinix.Digitallibrary.DownloadState.LocalSet}");
 
 class ExampleUserManager : Java.Lang.Object, IUserManager
 {
