@@ -23,6 +23,7 @@ Console.WriteLine ($"Create({LorvinixServices.KeyUserManager}): user '{userName}
 var session = providers.GetProvider (LorvinixServices.KeySessionManager).Create (context);
 Console.WriteLine ($"Create({LorvinixServices.KeySessionManager}): {session} (the application Context: {session == context})");
 Console.WriteLine ($"Builder.NullFunction.Create: {LorvinixServicesProviders.Builder.NullFunction.Create (context)?.ToString () ?? "null"}");
+Console.WriteLine ($"NoteIndicatorKind.FromJson(\"heart\"): {Com.Lorvinix.Documents.Contracts.Notes.NoteIndicatorKind.FromJson ("heart")}, value {Com.Lorvinix.Documents.Contracts.Notes.NoteIndicatorKind.FromJson ("heart").Value}");
 
 class ExampleUserManager : Java.Lang.Object, IUserManager
 {
