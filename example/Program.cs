@@ -28,6 +28,7 @@ providers.GetBuilder ().PutProvider (LorvinixServices.KeySettingsModel, new Inli
 Console.WriteLine ($"GetSettingsModel: {LorvinixServices.GetSettingsModel (context).GetType ().Name}, StudyBibleResourceId: {LorvinixServices.GetSettingsModel (context).StudyBibleResourceId}");
 Console.WriteLine ($"Resource link as URI: {Com.Lorvinix.Richtext.RichTextDataUtility.TryCreateLorvinixUri (new Com.Lorvinix.Digitallibrary.RichTextResourceLink { ResourceId = $"notes:{userName}", Position = "42" })}");
 Console.WriteLine ($"Fields: {new Com.Lorvinix.Digitallibrary.ResourceFieldSet (Com.Lorvinix.Digitallibrary.ResourceField.Title).Union (Com.Lorvinix.Digitallibrary.ResourceField.Version)}; local download states: {Com.Lorvinix.Digitallibrary.DownloadState.LocalSet}");
+Console.WriteLine ($"NoteIndicatorKind.FromJson(\"heart\"): {Com.Lorvinix.Documents.Contracts.Notes.NoteIndicatorKind.FromJson ("heart")}, value {Com.Lorvinix.Documents.Contracts.Notes.NoteIndicatorKind.FromJson ("heart").Value}");
 
 class ExampleUserManager : Java.Lang.Object, IUserManager
 {
