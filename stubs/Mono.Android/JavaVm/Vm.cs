@@ -160,8 +160,13 @@ namespace JavaVm
 				return existing;
 			var wrapper = Bindings.WrapperType (ClassOf (value), type);
 			var handle = NewLocalRef (value);
-			return Activator.CreateInstance (wrapper, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
-					new object [] { handle, JniHandleOwnership.TransferLocalRef }, null);
+			try {
+				return Activator.CreateInstance (wrapper, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+						new object [] { handle, JniHandleOwnership.TransferLocalRef }, null);
+			} catch (TargetInvocationException e) {
+				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
+			}
 		}
 
 		// ---- Conversions between Java-side values and managed values.
