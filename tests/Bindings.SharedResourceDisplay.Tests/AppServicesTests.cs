@@ -43,6 +43,33 @@ namespace Bindings.SharedResourceDisplay.Tests
 			public int DeviceRegistrationId => 42;
 		}
 
+		sealed class PreferencesManager : Java.Lang.Object, IPreferencesManager
+		{
+			readonly Dictionary<string, Java.Lang.Object> values = new Dictionary<string, Java.Lang.Object> ();
+			readonly List<IPreferencesChangedListener> listeners = new List<IPreferencesChangedListener> ();
+			public FeedbackLevel FeedbackLevel { get; set; }
+			public void AddPreferencesChangedListener (IPreferencesChangedListener listener) => listeners.Add (listener);
+			public void RemovePreferencesChangedListener (IPreferencesChangedListener listener) => listeners.Remove (listener);
+			public ResourcePosition GetLastPosition (IResource resource) => null;
+			public void SetLastPosition (string resourceId, string position) { }
+			public bool GetPreference (string key) => values.GetValueOrDefault (key) is Java.Lang.Boolean value && value.BooleanValue ();
+			public Java.Lang.Object GetPreference (string key, Java.Lang.Class type) => values.GetValueOrDefault (key);
+			public void RemovePreference (string key) => values.Remove (key);
+			public void SetPreference (string key, bool value) => SetPreference (key, new Java.Lang.Boolean (value));
+			public void SetPreference (string key, Java.Lang.Object value)
+			{
+				values [key] = value;
+				foreach (var listener in listeners.ToList ())
+					listener.OnPreferencesChanged (this, key);
+			}
+		}
+
+		sealed class PreferencesListener : Java.Lang.Object, IPreferencesChangedListener
+		{
+			public readonly List<(IPreferencesManager, string)> Changes = new List<(IPreferencesManager, string)> ();
+			public void OnPreferencesChanged (IPreferencesManager manager, string key) => Changes.Add ((manager, key));
+		}
+
 		sealed class ResourceUsesManager : Java.Lang.Object, IResourceUsesManager
 		{
 			public readonly List<string> Saved = new List<string> ();
@@ -100,6 +127,7 @@ namespace Bindings.SharedResourceDisplay.Tests
 				.PutProvider (LorvinixServices.KeyRegistrationManager, new InlineServiceCreator (ctx => new RegistrationManager ()))
 				.PutProvider (LorvinixServices.KeyResourceUsesManager, new InlineServiceCreator (ctx => uses))
 				.PutProvider (LorvinixServices.KeyStartupTracker, new InlineServiceCreator (ctx => tracker))
+				.PutProvider (LorvinixServices.KeyPreferencesManager, new InlineServiceCreator (ctx => new PreferencesManager ()))
 				.Build ();
 
 			var configuration = Service<ISharedProductConfiguration> (LorvinixServices.KeyProductConfiguration);
@@ -120,6 +148,16 @@ namespace Bindings.SharedResourceDisplay.Tests
 			Assert.True (JavaSide.CallBoolean (startup, "getIsTimerRunning", "()Z"));
 			Assert.Equal (1500L, JavaSide.Value (JavaSide.Call (startup, "stopTimer", "()Ljava/lang/Long;")));
 			Assert.Equal (("library", true, false), (tracker.InitialView, tracker.RestoredState, tracker.IsTimerRunning));
+
+			var preferences = Service<IPreferencesManager> (LorvinixServices.KeyPreferencesManager);
+			var listener = new PreferencesListener ();
+			JavaSide.CallVoid (preferences, "addPreferencesChangedListener", "(Lcom/lorvinix/digitallibrary/PreferencesChangedListener;)V", listener);
+			JavaSide.CallVoid (preferences, "setPreference", "(Ljava/lang/String;Z)V", "nightMode", true);
+			Assert.True (JavaSide.CallBoolean (preferences, "getPreference", "(Ljava/lang/String;)Z", "nightMode"));
+			Assert.Equal (new [] { (preferences, "nightMode") }, listener.Changes);
+			JavaSide.CallVoid (preferences, "setFeedbackLevel", "(Lcom/lorvinix/digitallibrary/FeedbackLevel;)V", com.lorvinix.digitallibrary.FeedbackLevel.ANONYMOUS);
+			Assert.Equal (FeedbackLevel.Anonymous, preferences.FeedbackLevel);
+			Assert.Same (com.lorvinix.digitallibrary.FeedbackLevel.ANONYMOUS, JavaSide.Value (JavaSide.Call (preferences, "getFeedbackLevel", "()Lcom/lorvinix/digitallibrary/FeedbackLevel;")));
 
 			// A resource, closeable on the Java side: close() reaches the app's Close through java.io.Closeable.
 			var resource = new Resource ();
@@ -181,27 +219,16 @@ namespace Bindings.SharedResourceDisplay.Tests
 			'F' => typeof (float), 'D' => typeof (double), _ => typeof (IntPtr),
 		};
 
-		// The document invokers that issue 6 writes; until they land, their connectors are not checked.
-		static readonly string [] pendingElsewhere = {
-			"Com.Lorvinix.Norvoro.Documents.IDocumentInvoker", "Com.Lorvinix.Norvoro.Documents.IDocumentInfoInvoker",
-			"Com.Lorvinix.Norvoro.Documents.IDocumentKindManagerInvoker", "Com.Lorvinix.Norvoro.Documents.IDocumentSyncChangeLogInvoker",
-		};
-
 		[Fact]
 		public void EveryConnectorResolvesToACallbackOfItsSignature ()
 		{
 			var assembly = typeof (IUserManager).Assembly;
-			bool Pending (string connector)
-			{
-				var invoker = connector.Substring (connector.IndexOf (':') + 1).Split (',') [0].Trim ();
-				return pendingElsewhere.Contains (invoker) && assembly.GetType (invoker) == null;
-			}
 			const BindingFlags all = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 			var failures = new List<string> ();
 			foreach (var type in assembly.GetTypes ()) {
 				var registers = type.GetMethods (all).Select (m => m.GetCustomAttribute<RegisterAttribute> (false))
 					.Concat (type.GetProperties (all).SelectMany (p => p.GetAccessors (true)).Select (Acw.RegisterOf))
-					.Where (r => !string.IsNullOrEmpty (r?.Connector) && r.Signature != null && !Pending (r.Connector)).Distinct ();
+					.Where (r => !string.IsNullOrEmpty (r?.Connector) && r.Signature != null).Distinct ();
 				foreach (var register in registers) {
 					try {
 						// A connector without a type names a handler of the declaring type or of a base it inherits.
@@ -216,7 +243,7 @@ namespace Bindings.SharedResourceDisplay.Tests
 						failures.Add ($"{type}.{register.Name}{register.Signature} -> {register.Connector}: {e.GetBaseException ().Message}");
 					}
 				}
-				if (type.IsInterface && type.GetCustomAttribute<RegisterAttribute> (false) is { Connector: { Length: > 0 } } r && !Pending (r.Connector))
+				if (type.IsInterface && type.GetCustomAttribute<RegisterAttribute> (false) is { Connector: { Length: > 0 } })
 					try { JavaVm.Bindings.InvokerOf (type); } catch (Exception e) { failures.Add (e.Message); }
 			}
 			Assert.True (failures.Count == 0, string.Join ("\n", failures));
