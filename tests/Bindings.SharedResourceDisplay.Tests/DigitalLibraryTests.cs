@@ -56,6 +56,17 @@ namespace Bindings.SharedResourceDisplay.Tests
 			public IBibleReference ConvertToBibleDataType (IBibleDataType p0) => throw new NotSupportedException ();
 		}
 
+		sealed class LemmaRef : Ref, ILemmaReference
+		{
+			public LemmaRef (string text) : base ("lemma", 0)
+			{
+				Text = text;
+			}
+
+			public string Language => "en";
+			public string Text { get; }
+		}
+
 		static JavaPosition At (int offset) => new JavaPosition ("LLS:1", offset);
 		static JavaRange Span (int start, int end) => new JavaRange (At (start), At (end));
 		static T Wrap<T> (object javaObject) where T : class, IJavaObject => JavaSide.Wrap<T> (javaObject);
@@ -192,19 +203,20 @@ namespace Bindings.SharedResourceDisplay.Tests
 		public void LibraryIndexAnswersItsQueriesFromItsMilestones ()
 		{
 			BibleRef first = new BibleRef (1), second = new BibleRef (2);
-			var milestones = new [] { Stone (new Ref ("page", 7), 0, 20), Stone (first, 0, 10), Stone (second, 10, 20) };
+			var milestones = new [] { Stone (new Ref ("page", 7), 0, 20), Stone (first, 0, 10), Stone (second, 10, 20), Stone (new LemmaRef ("Abraham"), 30, 32) };
 			var index = Wrap<LorvinixResourceMilestoneIndex> (new com.lorvinix.digitallibrary.LorvinixResourceMilestoneIndex (JavaObjects (milestones).ToList ()));
 			ResourcePosition Position (int offset) => Wrap<ResourcePosition> (At (offset));
 
-			Assert.Equal (new [] { "page", "bible" }, index.DataTypeNames);
-			Assert.Equal (JavaObjects (milestones.Skip (1)), JavaObjects (index.GetMilestonesInRange ("bible", 5, 10)));
+			Assert.Equal (new [] { "page", "bible", "lemma" }, index.DataTypeNames);
+			Assert.Equal (JavaObjects (milestones [1..3]), JavaObjects (index.GetMilestonesInRange ("bible", 5, 10)));
 			Assert.Equal (JavaObjects (new [] { milestones [0], milestones [2] }), JavaObjects (index.GetMilestonesAtPosition (Position (12))));
 			Assert.Equal (JavaObjects (new [] { milestones [2] }), JavaObjects (index.GetAllMilestonesStartingAtExactPosition (Position (10))));
 			Assert.Equal (JavaObjects (new [] { milestones [0], milestones [2] }), JavaObjects (index.GetAllMilestonesEndingAtExactPosition (Position (20))));
 			Assert.Same (JavaSide.Unwrap (milestones [2].TextRange), JavaSide.Unwrap (index.GetMilestoneTextRange (second, false)));
 			Assert.Null (index.GetMilestoneTextRange (new BibleRef (3), false));
 			Assert.Same (JavaSide.Unwrap (milestones [2].TextRange), JavaSide.Unwrap (index.GetMilestoneTextRange (new BibleRef (3), true)));
-			Assert.Null (index.GetTextRangeFromHeadword ("Abraham", "en"));
+			Assert.Same (JavaSide.Unwrap (milestones [3].TextRange), JavaSide.Unwrap (index.GetTextRangeFromHeadword ("abraham", "en")));
+			Assert.Null (index.GetTextRangeFromHeadword ("Abraham", "de"));
 		}
 
 		sealed class AppIndex : ResourceMilestoneIndex
