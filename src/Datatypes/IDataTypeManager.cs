@@ -137,7 +137,7 @@ namespace Com.Lorvinix.Datatypes
             // TransferLocalRef lets GetString free the returned string's local reference after
             // reading it.
             string __rm = JNIEnv.GetString(JNIEnv.CallObjectMethod(((global::Java.Lang.Object) this).Handle, id_BTOTryRenderReference_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            // The argument string is a separate local reference created at 93 and must be freed
+            // The argument string is a separate local reference created above and must be freed
             // here, after the call has used it.
             JNIEnv.DeleteLocalRef (native_p0);
             return __rm;
@@ -309,7 +309,7 @@ namespace Com.Lorvinix.Datatypes
             if (id_hasBibleDataType_Ljava_util_List_ == IntPtr.Zero)
                 id_hasBibleDataType_Ljava_util_List_ = JNIEnv.GetMethodID(class_ref, "hasBibleDataType", "(Ljava/util/List;)Z");
             // The managed list is turned into a local Java list reference that is released right
-            // after the call at 243.
+            // after the call.
             IntPtr native_p0 = JavaList<string>.ToLocalJniHandle (p0);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_p0);

@@ -9,8 +9,8 @@ namespace Com.Lorvinix.Digitallibrary {
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.lorvinix.digitallibrary']/interface[@name='ILibraryCatalog']/method[@name='getEmbeddedResourceIds' and count(parameter)=0]"
 		global::System.Collections.Generic.IList<string> EmbeddedResourceIds {
-			// The list is built from a java.util.List on each read, so changes made to it are not
-			// written back to the Java object and repeated reads give separate lists.
+			// The list wraps the java.util.List that the Java object returns, so changes made to it
+			// go to that Java list.
 			[global::Android.Runtime.Register ("getEmbeddedResourceIds", "()Ljava/util/List;", "GetGetEmbeddedResourceIdsHandler:Com.Lorvinix.Digitallibrary.ILibraryCatalogInvoker, Bindings.SharedResourceDisplay")]
 			get;
 		}

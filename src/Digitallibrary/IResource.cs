@@ -9,7 +9,7 @@ namespace Com.Lorvinix.Digitallibrary {
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.lorvinix.digitallibrary']/interface[@name='Resource']/method[@name='getLocalMilestoneIndex' and count(parameter)=0]"
 		global::Com.Lorvinix.Digitallibrary.ResourceMilestoneIndex LocalMilestoneIndex {
-			// The JNI descriptor names the concrete Java class ResourceMilestoneIndex, so a change
+			// The JNI descriptor names the Java class ResourceMilestoneIndex, so a change
 			// to its Java package or name requires this registration to be regenerated.
 			[global::Android.Runtime.Register ("getLocalMilestoneIndex", "()Lcom/lorvinix/digitallibrary/ResourceMilestoneIndex;", "GetGetLocalMilestoneIndexHandler:Com.Lorvinix.Digitallibrary.IResourceInvoker, Bindings.SharedResourceDisplay")]
 			get;

@@ -134,8 +134,8 @@ namespace Com.Lorvinix.Digitallibrary {
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.lorvinix.digitallibrary']/interface[@name='IResourceInfo']/method[@name='getSupportedPlatforms' and count(parameter)=0]"
 		global::System.Collections.Generic.IList<string> SupportedPlatforms {
-			// A new list wrapper is produced on each read, which also applies to Authors, Traits
-			// and UserTags. Changes to it do not reach the Java object.
+			// Each read wraps the java.util.List that Java returns, which also applies to Authors,
+			// Traits and UserTags. Changes made to it go to that Java list.
 			[global::Android.Runtime.Register ("getSupportedPlatforms", "()Ljava/util/List;", "GetGetSupportedPlatformsHandler:Com.Lorvinix.Digitallibrary.IResourceInfoInvoker, Bindings.SharedResourceDisplay")]
 			get;
 		}

@@ -244,9 +244,8 @@ namespace Com.Lorvinix.Norvoro {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((reference == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) reference).Handle);
-				// StartCreateInstance is given the runtime type, not SettingsModel. For a managed
-				// subclass it only allocates the Java object; the Java constructor then runs in
-				// FinishCreateInstance.
+				// StartCreateInstance is given the runtime type and only allocates the Java object;
+				// the Java constructor then runs in FinishCreateInstance.
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/lorvinix/datatypes/IDataTypeReference;)V", ((object) this).GetType (), __args);
 				// The handle is registered before FinishCreateInstance runs the Java constructor.
 				// Any override Java calls during construction can then find this managed instance

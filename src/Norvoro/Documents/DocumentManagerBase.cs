@@ -359,8 +359,7 @@ namespace Com.Lorvinix.Norvoro.Documents
 #pragma warning disable 0169
 		/// <summary>
 		/// Referenced by name from the Register attribute on GetDocumentKindManager. The Java
-		/// return type is the DocumentKindManager class, exposed here as the IDocumentKindManager
-		/// interface.
+		/// return type is the DocumentKindManager interface, exposed here as IDocumentKindManager.
 		/// </summary>
 		static Delegate GetGetDocumentKindManager_Lcom_lorvinix_norvoro_documents_DocumentKind_Handler ()
 		{
@@ -460,8 +459,8 @@ namespace Com.Lorvinix.Norvoro.Documents
 		{
 			global::Com.Lorvinix.Norvoro.Documents.DocumentManagerBase __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Norvoro.Documents.DocumentManagerBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Lorvinix.Norvoro.Documents.IDocument? p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Norvoro.Documents.IDocument> (native_document, JniHandleOwnership.DoNotTransfer);
-			// The Java parameter type is the Document class, but it is read here as the IDocument
-			// interface. A null from Java still reaches SaveDocument despite its non-nullable
+			// The Java parameter type is the Document interface, read here as its binding
+			// IDocument. A null from Java still reaches SaveDocument despite its non-nullable
 			// parameter.
 			__this.SaveDocument (p0!);
 		}
