@@ -100,8 +100,7 @@ namespace Com.Lorvinix.Datatypes {
 		{
 			global::Com.Lorvinix.Datatypes.IBibleDataTypeFormatInfo __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IBibleDataTypeFormatInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeFormatInfo __dispatch = __this;
-			return JNIEnv.ToLocalJniHandle (__dispatch.ParseReference (p0));
+			return JNIEnv.ToLocalJniHandle (__this.ParseReference (p0));
 		}
 #pragma warning restore 0169
 
@@ -131,8 +130,7 @@ namespace Com.Lorvinix.Datatypes {
 		{
 			global::Com.Lorvinix.Datatypes.IBibleDataTypeFormatInfo __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IBibleDataTypeFormatInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Lorvinix.Datatypes.IDataTypeReference p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDataTypeReference> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeFormatInfo __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.RenderPlainText (p0));
+			return JNIEnv.NewString (__this.RenderPlainText (p0));
 		}
 #pragma warning restore 0169
 
@@ -159,8 +157,7 @@ namespace Com.Lorvinix.Datatypes {
 		{
 			global::Com.Lorvinix.Datatypes.IBibleDataTypeFormatInfo __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IBibleDataTypeFormatInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Lorvinix.Datatypes.IDataTypeReference p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDataTypeReference> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeFormatInfo __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.RenderPlainTextMedium (p0));
+			return JNIEnv.NewString (__this.RenderPlainTextMedium (p0));
 		}
 #pragma warning restore 0169
 
@@ -187,8 +184,7 @@ namespace Com.Lorvinix.Datatypes {
 		{
 			global::Com.Lorvinix.Datatypes.IBibleDataTypeFormatInfo __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IBibleDataTypeFormatInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Lorvinix.Datatypes.IDataTypeReference p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDataTypeReference> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeFormatInfo __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.RenderPlainTextShort (p0));
+			return JNIEnv.NewString (__this.RenderPlainTextShort (p0));
 		}
 #pragma warning restore 0169
 
@@ -214,8 +210,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetDataType (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IBibleDataTypeFormatInfo __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IBibleDataTypeFormatInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeFormatInfo __dispatch = __this;
-			return JNIEnv.ToLocalJniHandle (__dispatch.DataType);
+			return JNIEnv.ToLocalJniHandle (__this.DataType);
 		}
 #pragma warning restore 0169
 
@@ -240,8 +235,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetLocale (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IBibleDataTypeFormatInfo __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IBibleDataTypeFormatInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeFormatInfo __dispatch = __this;
-			return JNIEnv.ToLocalJniHandle (__dispatch.Locale);
+			return JNIEnv.ToLocalJniHandle (__this.Locale);
 		}
 #pragma warning restore 0169
 
@@ -266,8 +260,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetTitle (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IBibleDataTypeFormatInfo __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IBibleDataTypeFormatInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeFormatInfo __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.Title);
+			return JNIEnv.NewString (__this.Title);
 		}
 #pragma warning restore 0169
 

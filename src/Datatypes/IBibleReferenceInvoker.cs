@@ -366,10 +366,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetDataType (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IBibleReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IBibleReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// Calling through IDataTypeReference binds to that interface's member, even when the
-			// implementation declares it explicitly for that interface alone.
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.ToLocalJniHandle (__dispatch.DataType);
+			return JNIEnv.ToLocalJniHandle (__this.DataType);
 		}
 #pragma warning restore 0169
 
@@ -394,8 +391,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetDataTypeName (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IBibleReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IBibleReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.DataTypeName);
+			return JNIEnv.NewString (__this.DataTypeName);
 		}
 #pragma warning restore 0169
 
@@ -424,8 +420,7 @@ namespace Com.Lorvinix.Datatypes {
 		{
 			global::Com.Lorvinix.Datatypes.IBibleReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IBibleReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Lorvinix.Datatypes.IDataTypeReference p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDataTypeReference> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return __dispatch.CompareTo (p0);
+			return __this.CompareTo (p0);
 		}
 #pragma warning restore 0169
 
@@ -456,8 +451,7 @@ namespace Com.Lorvinix.Datatypes {
 		{
 			global::Com.Lorvinix.Datatypes.IBibleReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IBibleReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Lorvinix.Datatypes.IDataTypeReference p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDataTypeReference> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return __dispatch.CompareToUnconvertedDataTypeReference (p0, p1);
+			return __this.CompareToUnconvertedDataTypeReference (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -488,8 +482,7 @@ namespace Com.Lorvinix.Datatypes {
 		{
 			global::Com.Lorvinix.Datatypes.IBibleReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IBibleReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Lorvinix.Datatypes.IDataTypeReference p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDataTypeReference> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return __dispatch.IntersectsWithConversion (p0);
+			return __this.IntersectsWithConversion (p0);
 		}
 #pragma warning restore 0169
 
@@ -516,10 +509,9 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_RenderCurrentLocalePlainText (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IBibleReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IBibleReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
 			// NewString creates a fresh Java string as a local reference, which Java then owns
 			// once the callback returns.
-			return JNIEnv.NewString (__dispatch.RenderCurrentLocalePlainText ());
+			return JNIEnv.NewString (__this.RenderCurrentLocalePlainText ());
 		}
 #pragma warning restore 0169
 
@@ -543,8 +535,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_RenderCurrentLocalePlainTextMedium (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IBibleReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IBibleReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.RenderCurrentLocalePlainTextMedium ());
+			return JNIEnv.NewString (__this.RenderCurrentLocalePlainTextMedium ());
 		}
 #pragma warning restore 0169
 
@@ -568,8 +559,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_RenderCurrentLocalePlainTextShort (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IBibleReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IBibleReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.RenderCurrentLocalePlainTextShort ());
+			return JNIEnv.NewString (__this.RenderCurrentLocalePlainTextShort ());
 		}
 #pragma warning restore 0169
 
@@ -593,8 +583,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_SaveToString (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IBibleReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IBibleReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.SaveToString ());
+			return JNIEnv.NewString (__this.SaveToString ());
 		}
 #pragma warning restore 0169
 

@@ -134,8 +134,7 @@ namespace Com.Lorvinix.Datatypes {
 		static bool n_CanParse (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearDataType __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearDataType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataType __dispatch = __this;
-			return __dispatch.CanParse ();
+			return __this.CanParse ();
 		}
 #pragma warning restore 0169
 
@@ -160,8 +159,7 @@ namespace Com.Lorvinix.Datatypes {
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearDataType __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearDataType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Util.Locale p0 = global::Java.Lang.Object.GetObject<global::Java.Util.Locale> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataType __dispatch = __this;
-			return JNIEnv.ToLocalJniHandle (__dispatch.GetFormatInfo (p0));
+			return JNIEnv.ToLocalJniHandle (__this.GetFormatInfo (p0));
 		}
 #pragma warning restore 0169
 
@@ -188,8 +186,7 @@ namespace Com.Lorvinix.Datatypes {
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearDataType __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearDataType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Lorvinix.Datatypes.IDataTypeReference p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDataTypeReference> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataType __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.RenderReferenceForUri (p0));
+			return JNIEnv.NewString (__this.RenderReferenceForUri (p0));
 		}
 #pragma warning restore 0169
 
@@ -216,8 +213,7 @@ namespace Com.Lorvinix.Datatypes {
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearDataType __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearDataType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataType __dispatch = __this;
-			return JNIEnv.ToLocalJniHandle (__dispatch.TryLoadReference (p0));
+			return JNIEnv.ToLocalJniHandle (__this.TryLoadReference (p0));
 		}
 #pragma warning restore 0169
 
@@ -246,8 +242,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetCurrentLocaleFormatInfo (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearDataType __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearDataType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataType __dispatch = __this;
-			return JNIEnv.ToLocalJniHandle (__dispatch.CurrentLocaleFormatInfo);
+			return JNIEnv.ToLocalJniHandle (__this.CurrentLocaleFormatInfo);
 		}
 #pragma warning restore 0169
 
@@ -272,8 +267,7 @@ namespace Com.Lorvinix.Datatypes {
 		static bool n_IsGeneric (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearDataType __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearDataType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataType __dispatch = __this;
-			return __dispatch.IsGeneric;
+			return __this.IsGeneric;
 		}
 #pragma warning restore 0169
 
@@ -298,8 +292,7 @@ namespace Com.Lorvinix.Datatypes {
 		static bool n_IsHidden (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearDataType __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearDataType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataType __dispatch = __this;
-			return __dispatch.IsHidden;
+			return __this.IsHidden;
 		}
 #pragma warning restore 0169
 
@@ -324,8 +317,7 @@ namespace Com.Lorvinix.Datatypes {
 		static bool n_IsVersified (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearDataType __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearDataType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataType __dispatch = __this;
-			return __dispatch.IsVersified;
+			return __this.IsVersified;
 		}
 #pragma warning restore 0169
 
@@ -350,8 +342,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetName (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearDataType __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearDataType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataType __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.Name);
+			return JNIEnv.NewString (__this.Name);
 		}
 #pragma warning restore 0169
 
@@ -376,8 +367,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetTitle (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearDataType __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearDataType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataType __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.Title);
+			return JNIEnv.NewString (__this.Title);
 		}
 #pragma warning restore 0169
 
@@ -402,8 +392,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetUriAlias (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearDataType __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearDataType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataType __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.UriAlias);
+			return JNIEnv.NewString (__this.UriAlias);
 		}
 #pragma warning restore 0169
 

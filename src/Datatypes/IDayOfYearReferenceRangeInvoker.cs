@@ -73,8 +73,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetDay (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDayOfYearReference __dispatch = __this;
-			return JNIEnv.ToLocalJniHandle (__dispatch.Day);
+			return JNIEnv.ToLocalJniHandle (__this.Day);
 		}
 #pragma warning restore 0169
 
@@ -99,8 +98,7 @@ namespace Com.Lorvinix.Datatypes {
 		static int n_GetMonth (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDayOfYearReference __dispatch = __this;
-			return __dispatch.Month;
+			return __this.Month;
 		}
 #pragma warning restore 0169
 
@@ -125,8 +123,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetReading (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDayOfYearReference __dispatch = __this;
-			return JNIEnv.ToLocalJniHandle (__dispatch.Reading);
+			return JNIEnv.ToLocalJniHandle (__this.Reading);
 		}
 #pragma warning restore 0169
 
@@ -152,8 +149,7 @@ namespace Com.Lorvinix.Datatypes {
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Lorvinix.Datatypes.IDataTypeReference p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDataTypeReference> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return __dispatch.CompareTo (p0);
+			return __this.CompareTo (p0);
 		}
 #pragma warning restore 0169
 
@@ -180,8 +176,7 @@ namespace Com.Lorvinix.Datatypes {
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Lorvinix.Datatypes.IDataTypeReference p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDataTypeReference> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return __dispatch.CompareToUnconvertedDataTypeReference (p0, p1);
+			return __this.CompareToUnconvertedDataTypeReference (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -209,8 +204,7 @@ namespace Com.Lorvinix.Datatypes {
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Lorvinix.Datatypes.IDataTypeReference p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDataTypeReference> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return __dispatch.IntersectsWithConversion (p0);
+			return __this.IntersectsWithConversion (p0);
 		}
 #pragma warning restore 0169
 
@@ -236,8 +230,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_RenderCurrentLocalePlainText (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.RenderCurrentLocalePlainText ());
+			return JNIEnv.NewString (__this.RenderCurrentLocalePlainText ());
 		}
 #pragma warning restore 0169
 
@@ -261,8 +254,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_RenderCurrentLocalePlainTextMedium (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.RenderCurrentLocalePlainTextMedium ());
+			return JNIEnv.NewString (__this.RenderCurrentLocalePlainTextMedium ());
 		}
 #pragma warning restore 0169
 
@@ -286,8 +278,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_RenderCurrentLocalePlainTextShort (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.RenderCurrentLocalePlainTextShort ());
+			return JNIEnv.NewString (__this.RenderCurrentLocalePlainTextShort ());
 		}
 #pragma warning restore 0169
 
@@ -311,8 +302,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_SaveToString (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.SaveToString ());
+			return JNIEnv.NewString (__this.SaveToString ());
 		}
 #pragma warning restore 0169
 
@@ -336,8 +326,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetDataType (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.ToLocalJniHandle (__dispatch.DataType);
+			return JNIEnv.ToLocalJniHandle (__this.DataType);
 		}
 #pragma warning restore 0169
 
@@ -362,8 +351,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetDataTypeName (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.DataTypeName);
+			return JNIEnv.NewString (__this.DataTypeName);
 		}
 #pragma warning restore 0169
 
@@ -388,8 +376,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetEndReference (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReferenceRange __dispatch = __this;
-			return JNIEnv.ToLocalJniHandle (__dispatch.EndReference);
+			return JNIEnv.ToLocalJniHandle (__this.EndReference);
 		}
 #pragma warning restore 0169
 
@@ -414,8 +401,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetStartReference (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDayOfYearReferenceRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReferenceRange __dispatch = __this;
-			return JNIEnv.ToLocalJniHandle (__dispatch.StartReference);
+			return JNIEnv.ToLocalJniHandle (__this.StartReference);
 		}
 #pragma warning restore 0169
 

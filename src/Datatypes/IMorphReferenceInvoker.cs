@@ -99,8 +99,7 @@ namespace Com.Lorvinix.Datatypes {
 		{
 			global::Com.Lorvinix.Datatypes.IMorphReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IMorphReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Lorvinix.Datatypes.IDataTypeReference p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDataTypeReference> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return __dispatch.CompareTo (p0);
+			return __this.CompareTo (p0);
 		}
 #pragma warning restore 0169
 
@@ -127,8 +126,7 @@ namespace Com.Lorvinix.Datatypes {
 		{
 			global::Com.Lorvinix.Datatypes.IMorphReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IMorphReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Lorvinix.Datatypes.IDataTypeReference p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDataTypeReference> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return __dispatch.CompareToUnconvertedDataTypeReference (p0, p1);
+			return __this.CompareToUnconvertedDataTypeReference (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -156,8 +154,7 @@ namespace Com.Lorvinix.Datatypes {
 		{
 			global::Com.Lorvinix.Datatypes.IMorphReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IMorphReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Lorvinix.Datatypes.IDataTypeReference p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDataTypeReference> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return __dispatch.IntersectsWithConversion (p0);
+			return __this.IntersectsWithConversion (p0);
 		}
 #pragma warning restore 0169
 
@@ -183,8 +180,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_RenderCurrentLocalePlainText (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IMorphReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IMorphReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.RenderCurrentLocalePlainText ());
+			return JNIEnv.NewString (__this.RenderCurrentLocalePlainText ());
 		}
 #pragma warning restore 0169
 
@@ -208,8 +204,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_RenderCurrentLocalePlainTextMedium (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IMorphReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IMorphReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.RenderCurrentLocalePlainTextMedium ());
+			return JNIEnv.NewString (__this.RenderCurrentLocalePlainTextMedium ());
 		}
 #pragma warning restore 0169
 
@@ -233,8 +228,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_RenderCurrentLocalePlainTextShort (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IMorphReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IMorphReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.RenderCurrentLocalePlainTextShort ());
+			return JNIEnv.NewString (__this.RenderCurrentLocalePlainTextShort ());
 		}
 #pragma warning restore 0169
 
@@ -258,8 +252,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_SaveToString (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IMorphReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IMorphReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.SaveToString ());
+			return JNIEnv.NewString (__this.SaveToString ());
 		}
 #pragma warning restore 0169
 
@@ -283,8 +276,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetDataType (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IMorphReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IMorphReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.ToLocalJniHandle (__dispatch.DataType);
+			return JNIEnv.ToLocalJniHandle (__this.DataType);
 		}
 #pragma warning restore 0169
 
@@ -309,8 +301,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_GetDataTypeName (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Datatypes.IMorphReference __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IMorphReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference __dispatch = __this;
-			return JNIEnv.NewString (__dispatch.DataTypeName);
+			return JNIEnv.NewString (__this.DataTypeName);
 		}
 #pragma warning restore 0169
 

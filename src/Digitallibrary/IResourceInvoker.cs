@@ -177,8 +177,7 @@ namespace Com.Lorvinix.Digitallibrary {
 		static void n_Close (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorvinix.Digitallibrary.IResource __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Digitallibrary.IResource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Java.IO.ICloseable __dispatch = __this;
-			__dispatch.Close ();
+			__this.Close ();
 		}
 #pragma warning restore 0169
 
