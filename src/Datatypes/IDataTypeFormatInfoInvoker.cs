@@ -191,9 +191,7 @@ namespace Com.Lorvinix.Datatypes {
 		static IntPtr n_ParseReference_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Lorvinix.Datatypes.IDataTypeFormatInfo __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDataTypeFormatInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			// The null-forgiving operator only silences the compiler. A Java null argument can
-			// still reach ParseReference.
-			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.ParseReference (p0));
 		}
 #pragma warning restore 0169
@@ -210,7 +208,7 @@ namespace Com.Lorvinix.Datatypes {
 			// duration of the call.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			global::Com.Lorvinix.Datatypes.IDataTypeReference? __ret = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDataTypeReference> (JNIEnv.CallObjectMethod (Handle, id_parseReference_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::Com.Lorvinix.Datatypes.IDataTypeReference? __ret = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Datatypes.IDataTypeReference> (JNIEnv.CallObjectMethod (Handle, id_parseReference_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}

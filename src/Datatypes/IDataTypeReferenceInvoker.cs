@@ -4,8 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using Android.Runtime;
 using Java.Interop;
-using Object = Java.Lang.Object;
-using String = Java.Lang.String;
 
 namespace Com.Lorvinix.Datatypes
 {

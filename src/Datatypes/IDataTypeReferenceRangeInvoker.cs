@@ -3,8 +3,6 @@ using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
-using Object = Java.Lang.Object;
-using String = Java.Lang.String;
 
 namespace Com.Lorvinix.Datatypes
 {

@@ -70,11 +70,11 @@ namespace Com.Lorvinix.Digitallibrary
 
             // NewArray builds a new Java array holding the elements' handles. This call owns its
             // local reference, and the finally block releases it.
-            var __jarray = JNIEnv.NewArray (fields);
+            var native_fields = JNIEnv.NewArray (fields);
             try {
                 const string __id = "([Lcom/lorvinix/digitallibrary/ResourceField;)V";
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (__jarray);
+                __args [0] = new JniArgumentValue (native_fields);
                 // StartCreateInstance allocates the Java object for the runtime type of this
                 // instance. SetHandle binds it before FinishCreateInstance runs the Java
                 // constructor, so the peer is already bound if that constructor calls back into
@@ -88,8 +88,8 @@ namespace Com.Lorvinix.Digitallibrary
                 // fields, so any change the Java side made to the array shows up in the caller's
                 // array.
                 if (fields != null) {
-                    JNIEnv.CopyArray (__jarray, fields);
-                    JNIEnv.DeleteLocalRef (__jarray);
+                    JNIEnv.CopyArray (native_fields, fields);
+                    JNIEnv.DeleteLocalRef (native_fields);
                 }
                         // Keeps the managed argument reachable until the Java call returns. Until
                         // then only raw handles in __args refer to it.
@@ -165,11 +165,11 @@ namespace Com.Lorvinix.Digitallibrary
         [Register ("union", "([Lcom/lorvinix/digitallibrary/ResourceField;)Lcom/lorvinix/digitallibrary/ResourceFieldSet;", "")]
         public unsafe global::Com.Lorvinix.Digitallibrary.ResourceFieldSet Union (params global::Com.Lorvinix.Digitallibrary.ResourceField[] fields)
         {
-            var __jarray = JNIEnv.NewArray (fields);
+            var native_fields = JNIEnv.NewArray (fields);
             try {
                 const string __id = "union.([Lcom/lorvinix/digitallibrary/ResourceField;)Lcom/lorvinix/digitallibrary/ResourceFieldSet;";
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (__jarray);
+                __args [0] = new JniArgumentValue (native_fields);
                 global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
                 // The wrapper takes ownership of the local reference Java returns. The fields
                 // array is then copied back and released in the finally block, the same way as in
@@ -177,8 +177,8 @@ namespace Com.Lorvinix.Digitallibrary
                 return global::Java.Lang.Object.GetObject<Com.Lorvinix.Digitallibrary.ResourceFieldSet> (__r.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 if (fields != null) {
-                    JNIEnv.CopyArray (__jarray, fields);
-                    JNIEnv.DeleteLocalRef (__jarray);
+                    JNIEnv.CopyArray (native_fields, fields);
+                    JNIEnv.DeleteLocalRef (native_fields);
                 }
                         GC.KeepAlive (fields);
 }

@@ -62,11 +62,11 @@ namespace Com.Lorvinix.Digitallibrary {
 
 			// GetType() is passed rather than the bound type, so a managed subclass is
 			// instantiated as its own Java type.
-			var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The handle must be bound to this peer before FinishCreateInstance runs the Java
 			// constructor, so any callback it makes into managed code finds this object. The local
 			// reference from StartCreateInstance is handed over rather than copied.
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -81,8 +81,8 @@ namespace Com.Lorvinix.Digitallibrary {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null elem is passed to the Java constructor as a null reference.
 				__args [0] = new JniArgumentValue ((elem == null) ? IntPtr.Zero : ((global::Java.Lang.Object) elem).Handle);
-				var __o = _members.InstanceMethods.StartCreateInstance ("(Lcom/lorvinix/digitallibrary/RichTextResourceLink;)V", GetType (), __args);
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/lorvinix/digitallibrary/RichTextResourceLink;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/lorvinix/digitallibrary/RichTextResourceLink;)V", this, __args);
 			} finally {
 				// Keeps elem reachable until the Java constructor has returned, so its handle

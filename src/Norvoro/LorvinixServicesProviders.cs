@@ -201,8 +201,8 @@ namespace Com.Lorvinix.Norvoro
                 // GetType() lets a managed subclass create an instance of its own Java type.
                 // SetHandle must come before FinishCreateInstance, which runs the Java constructor
                 // on this handle.
-                var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-                SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+                var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
             }
 

@@ -52,8 +52,8 @@ namespace Com.Lorvinix.Richtext
 			// GetType() lets a managed subclass get its own Java type. These three steps must stay
 			// in order: start creation, take ownership of the local reference, then run the Java
 			// constructor.
-			var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -92,7 +92,7 @@ namespace Com.Lorvinix.Richtext
 				__args [0] = new JniArgumentValue ((link == null) ? IntPtr.Zero : ((global::Java.Lang.Object) link).Handle);
 				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("onLinkClicked.(Lcom/lorvinix/richtext/RichTextData;)Z", this, __args);
 			} finally {
-				global::System.GC.KeepAlive ((global::Java.Lang.Object) link);
+				global::System.GC.KeepAlive (link);
 			}
 		}
 
@@ -125,7 +125,7 @@ namespace Com.Lorvinix.Richtext
 				__args [0] = new JniArgumentValue ((link == null) ? IntPtr.Zero : ((global::Java.Lang.Object) link).Handle);
 				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("onLinkLongClicked.(Lcom/lorvinix/richtext/RichTextData;)Z", this, __args);
 			} finally {
-				global::System.GC.KeepAlive ((global::Java.Lang.Object) link);
+				global::System.GC.KeepAlive (link);
 			}
 		}
 

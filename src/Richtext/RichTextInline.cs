@@ -15,8 +15,6 @@ using Java.Interop;
 using Java.IO;
 using Java.Lang;
 using Java.Util;
-using IList = System.Collections.IList;
-using IMap = System.Collections.IDictionary;
 using JNIEnv = Android.Runtime.JNIEnv;
 
 namespace Com.Lorvinix.Richtext {

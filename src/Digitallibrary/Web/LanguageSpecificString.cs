@@ -81,8 +81,8 @@ namespace Com.Lorvinix.Digitallibrary.Web {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -92,10 +92,10 @@ namespace Com.Lorvinix.Digitallibrary.Web {
 		{
 			// The Java array holds references to the elements' Java peers. It is not a copy of
 			// their data.
-			var __a0 = global::Android.Runtime.JNIEnv.NewArray<global::Com.Lorvinix.Digitallibrary.Web.LanguageSpecificString> (values);
+			var native_values = global::Android.Runtime.JNIEnv.NewArray<global::Com.Lorvinix.Digitallibrary.Web.LanguageSpecificString> (values);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (__a0);
+				__args [0] = new JniArgumentValue (native_values);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("toStrings.([Lcom/lorvinix/digitallibrary/web/LanguageSpecificString;)Ljava/util/List;", __args);
 				// The returned list takes over the local reference to the Java List, so it is not
 				// deleted here.
@@ -105,8 +105,8 @@ namespace Com.Lorvinix.Digitallibrary.Web {
 					// Java may replace elements of the array it received, so the array is copied
 					// back into the caller's managed array before its local reference is deleted.
 					// A null input has no managed array to fill and skips both steps.
-					global::Android.Runtime.JNIEnv.CopyArray(__a0, values);
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (__a0);
+					global::Android.Runtime.JNIEnv.CopyArray(native_values, values);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_values);
 				}
 				// Keeps the managed array and its elements reachable until the copy-back above has
 				// finished with their handles.

@@ -53,10 +53,10 @@ namespace Com.Lorvinix.Norvoro.Accounts {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __ret = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The handle must be set before FinishCreateInstance runs the Java constructor on this
 			// object.
-			SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

@@ -411,9 +411,9 @@ namespace Com.Lorvinix.Norvoro.Documents
 		static void n_RaiseDocumentsChanged_Lcom_lorvinix_norvoro_documents_IDocumentSyncChangeLog_ (IntPtr jnienv, IntPtr native__this, IntPtr native_changeLog)
 		{
 			global::Com.Lorvinix.Norvoro.Documents.DocumentManagerBase __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Norvoro.Documents.DocumentManagerBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Lorvinix.Norvoro.Documents.IDocumentSyncChangeLog? p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Norvoro.Documents.IDocumentSyncChangeLog> (native_changeLog, JniHandleOwnership.DoNotTransfer);
+			global::Com.Lorvinix.Norvoro.Documents.IDocumentSyncChangeLog? changeLog = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Norvoro.Documents.IDocumentSyncChangeLog> (native_changeLog, JniHandleOwnership.DoNotTransfer);
 			// A null change log from Java is passed on to RaiseDocumentsChanged unchecked.
-			__this.RaiseDocumentsChanged (p0!);
+			__this.RaiseDocumentsChanged (changeLog!);
 		}
 #pragma warning restore 0169
 
@@ -455,10 +455,10 @@ namespace Com.Lorvinix.Norvoro.Documents
 			return cb_saveDocument_Lcom_lorvinix_norvoro_documents_Document_;
 		}
 
-		static void n_SaveDocument_Lcom_lorvinix_norvoro_documents_Document_ (IntPtr jnienv, IntPtr native__this, IntPtr native_document)
+		static void n_SaveDocument_Lcom_lorvinix_norvoro_documents_Document_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Lorvinix.Norvoro.Documents.DocumentManagerBase __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Norvoro.Documents.DocumentManagerBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Lorvinix.Norvoro.Documents.IDocument? p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Norvoro.Documents.IDocument> (native_document, JniHandleOwnership.DoNotTransfer);
+			global::Com.Lorvinix.Norvoro.Documents.IDocument? p0 = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Norvoro.Documents.IDocument> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The Java parameter type is the Document interface, read here as its binding
 			// IDocument. A null from Java still reaches SaveDocument despite its non-nullable
 			// parameter.

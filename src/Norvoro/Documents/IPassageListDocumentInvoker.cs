@@ -86,25 +86,18 @@ namespace Com.Lorvinix.Norvoro.Documents {
 		/// </summary>
 		IntPtr id_getItems;
 		static Delegate cb_itemCount;
-#pragma warning restore CS0649
 		IntPtr id_itemCount;
 		static Delegate cb_getDocumentInfo;
-#pragma warning restore CS0649
 		IntPtr id_getDocumentInfo;
 		static Delegate cb_isModified;
-#pragma warning restore CS0649
 		IntPtr id_isModified;
 		static Delegate cb_getReferences;
-#pragma warning restore CS0649
 		IntPtr id_getReferences;
 		static Delegate cb_getTitle;
-#pragma warning restore CS0649
 		static Delegate cb_setTitle_Ljava_lang_String_;
-#pragma warning restore CS0649
 		IntPtr id_getTitle;
 		IntPtr id_setTitle_Ljava_lang_String_;
 		static Delegate cb_saveDocument;
-#pragma warning restore CS0649
 		IntPtr id_saveDocument;
 
 		/// <summary>

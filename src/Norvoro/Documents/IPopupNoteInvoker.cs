@@ -70,7 +70,6 @@ namespace Com.Lorvinix.Norvoro.Documents {
 		/// </summary>
 		IntPtr id_getNoteId;
 		static Delegate cb_getRichTextContent;
-#pragma warning restore CS0649
 		IntPtr id_getRichTextContent;
 
 		/// <summary>
